@@ -22,4 +22,4 @@ foreach (var city in args)
 	}
 }
 
-static void Print(string kind, Exception e) => Console.WriteLine($"{kind}: {e.Message} {e.InnerException?.Message}");
+static void Print(string kind, Exception e) => Console.WriteLine($"{kind}: {e.Message} / {e.InnerException?.Message}");
